@@ -177,7 +177,7 @@ namespace BloodPressure
                 };
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    textBoxFileToLoad.Text = openFileDialog1.FileName; 
+                    textBoxFileToLoad.Text = Path.ChangeExtension(openFileDialog1.FileName, null); // ".txt" is added back on loading and archiving
                 }
             }
             catch (Exception ex)
@@ -872,6 +872,7 @@ namespace BloodPressure
             this.tabControlBloodPressure = new System.Windows.Forms.TabControl();
             this.tabPageSetup = new System.Windows.Forms.TabPage();
             this.buttonLoadFile = new System.Windows.Forms.Button();
+            this.buttonFileToLoad = new System.Windows.Forms.Button();
             this.textBoxFileToLoad = new System.Windows.Forms.TextBox();
             this.labelFileToLoad = new System.Windows.Forms.Label();
             this.buttonSelectArchiveDirectory = new System.Windows.Forms.Button();
@@ -930,6 +931,7 @@ namespace BloodPressure
             // tabPageSetup
             // 
             this.tabPageSetup.Controls.Add(this.buttonLoadFile);
+            this.tabPageSetup.Controls.Add(this.buttonFileToLoad);
             this.tabPageSetup.Controls.Add(this.textBoxFileToLoad);
             this.tabPageSetup.Controls.Add(this.labelFileToLoad);
             this.tabPageSetup.Controls.Add(this.buttonSelectArchiveDirectory);
@@ -954,6 +956,16 @@ namespace BloodPressure
             this.buttonLoadFile.Text = "Load File";
             this.buttonLoadFile.UseVisualStyleBackColor = true;
             this.buttonLoadFile.Click += new System.EventHandler(this.buttonLoadFile_Click);
+            // 
+            // buttonFileToLoad
+            // 
+            this.buttonFileToLoad.Location = new System.Drawing.Point(582, 41);
+            this.buttonFileToLoad.Name = "buttonFileToLoad";
+            this.buttonFileToLoad.Size = new System.Drawing.Size(75, 23);
+            this.buttonFileToLoad.TabIndex = 6;
+            this.buttonFileToLoad.Text = "...";
+            this.buttonFileToLoad.UseVisualStyleBackColor = true;
+            this.buttonFileToLoad.Click += new System.EventHandler(this.buttonFileToLoad_Click);
             // 
             // textBoxFileToLoad
             // 
@@ -1293,6 +1305,7 @@ namespace BloodPressure
         private System.Windows.Forms.Label labelFileToLoad;
         private System.Windows.Forms.TextBox textBoxFileToLoad;
         private System.Windows.Forms.Button buttonLoadFile;
+        private System.Windows.Forms.Button buttonFileToLoad;
         private System.Windows.Forms.Label labelBloodPressureMeasurements;
         private System.Windows.Forms.DataGridView dataGridViewBloodPressureMeasurements;
         private System.Windows.Forms.PictureBox pictureBoxBloodPressure;

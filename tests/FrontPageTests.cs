@@ -64,6 +64,9 @@ public class FrontPageTests : IDisposable
         button.PerformClick();
     }
 
+    // the pixel row of a reading's point on the graph: off the grid lines, inside the point
+    int y(float value) => (int)(graph.Height - 50 - value * (graph.Height - 80) / 180f) + 2;
+
     void loadReadings(params string[] lines)
     {
         File.WriteAllLines(Path.Combine(archive, "readings.txt"), lines);
@@ -144,7 +147,6 @@ public class FrontPageTests : IDisposable
 
         // the first reading sits on day 0, the last (day 5) at the end of the x axis
         var image = (Bitmap)graph.Image;
-        Func<float, int> y = value => (int)(graph.Height - 50 - value * (graph.Height - 80) / 180f) + 2; // off the grid lines, inside the point
         Assert.Equal(Color.Red.ToArgb(), image.GetPixel(92, y(120)).ToArgb());
         Assert.Equal(Color.Blue.ToArgb(), image.GetPixel(92, y(80)).ToArgb());
         Assert.Equal(Color.Red.ToArgb(), image.GetPixel(graph.Width - 22, y(125)).ToArgb());
@@ -177,7 +179,7 @@ public class FrontPageTests : IDisposable
         using (var printed = new Bitmap(Path.Combine(archive, "graph.png")))
         {
             Assert.Equal(graph.Size, printed.Size);
-            Assert.Equal(Color.Red.ToArgb(), printed.GetPixel(92, (int)(graph.Height - 50 - 120 * (graph.Height - 80) / 180f) + 2).ToArgb());
+            Assert.Equal(Color.Red.ToArgb(), printed.GetPixel(92, y(120)).ToArgb());
         }
     }
 

@@ -244,7 +244,7 @@ namespace BloodPressure
             return retVal;
         }
 
-        bool controlArchivingApplicationData(ref string archiveDirectory)
+        bool controlArchivingApplicationData(ref string archiveDirectory, FormClosingEventArgs e)
         {
             bool retVal = true;
 
@@ -252,9 +252,10 @@ namespace BloodPressure
 
             if (string.IsNullOrWhiteSpace(archiveDirectory))
             {
-                if (MessageBox.Show("You have not supplied an archive directory, yet assignments have been done - ending now will mean some data of convenience is lost - do you want to continue and create a directory?", "Error message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+                DialogResult answer = MessageBox.Show("You have not supplied an archive directory, yet assignments have been done - ending now will mean some data of convenience is lost - do you want to continue and create a directory?", "Error message", MessageBoxButtons.YesNoCancel);
+                if (answer == DialogResult.Yes)
                 {
-                    archiveDirectory = "c:\\Users\\BloodPressure\\ArchiveDirectory";                    // new directory
+                    archiveDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "BloodPressure", "ArchiveDirectory"); // new directory, in the user's own folder
                     textBoxArchiveDirectory.Text = archiveDirectory;
 
                     if (!Directory.Exists(archiveDirectory))
@@ -263,6 +264,10 @@ namespace BloodPressure
                     }
 
                     retVal = archiveApplicationData(archiveDirectory);
+                }
+                else if (answer == DialogResult.Cancel)
+                {
+                    e.Cancel = true; // stay open, the readings are kept
                 }
             }
             else
@@ -279,7 +284,7 @@ namespace BloodPressure
             try
             {
                 string archiveDirectory = "";
-                if (!controlArchivingApplicationData(ref archiveDirectory))
+                if (!controlArchivingApplicationData(ref archiveDirectory, e))
                 {
                     MessageBox.Show("There was a problem archiving the application data.");
                 }
@@ -502,7 +507,7 @@ namespace BloodPressure
                             maxXAxisValue = (int)maxXdata + 1; // start with a tick more than the data range 
 
                         // dynamically set x increment for days 
-                        XAxisIncrement = (float)(maxXdata / maxXAxisValue);
+                        XAxisIncrement = maxXdata > 0 ? (float)(maxXdata / maxXAxisValue) : 1.0f; // all readings on day zero: a one day axis
 
                         Bitmap bmp = new Bitmap(pictureBoxBloodPressure.Width, pictureBoxBloodPressure.Height); // Use PictureBox size
 

@@ -12,6 +12,7 @@ public class FrontPageTests : IDisposable
     readonly string archive = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
     readonly Timer answer = new Timer { Interval = 50 };
     int messages;
+    DialogResult reply = DialogResult.Cancel;
     FrontPage form;
 
     static readonly string[] readings = { "1|120|80|70|01-01-2025|08:00", "2|130|85|72|03-01-2025|20:00", "3|125|82|68|06-01-2025|08:30" };
@@ -24,7 +25,7 @@ public class FrontPageTests : IDisposable
             foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
             {
                 messages++;
-                modal.Close();
+                modal.DialogResult = reply;
             }
         };
         answer.Start();
@@ -105,6 +106,17 @@ public class FrontPageTests : IDisposable
         Assert.Equal(new[] { archive, "readings", "Morning", "graph", ".bmp", "list" },
             new[] { "textBoxArchiveDirectory", "textBoxFileToLoad", "textBoxTitle", "textBoxPrintFileName", "comboBoxGraphFileType", "textBoxSaveListFileName" }.Select(n => find<Control>(n).Text));
         Assert.Equal(readings, rows());
+
+        // with no archive directory closing asks: Cancel keeps the form open, Yes archives into the user's own folder
+        set("textBoxArchiveDirectory", "");
+        form.Close();
+        Assert.False(form.IsDisposed);
+        reply = DialogResult.Yes;
+        form.Close();
+        string userArchive = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "BloodPressure", "ArchiveDirectory");
+        Assert.Equal(readings, File.ReadAllLines(Path.Combine(userArchive, "readings.txt")));
+        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\BloodPressure");
+        Directory.Delete(userArchive, true);
     }
 
     [Fact]
@@ -151,6 +163,11 @@ public class FrontPageTests : IDisposable
         Assert.Equal(Color.Blue.ToArgb(), image.GetPixel(92, y(80)).ToArgb());
         Assert.Equal(Color.Red.ToArgb(), image.GetPixel(graph.Width - 22, y(125)).ToArgb());
         Assert.Equal(Color.Blue.ToArgb(), image.GetPixel(graph.Width - 22, y(82)).ToArgb());
+
+        // readings within an hour of each other all stand on day 0
+        loadReadings("1|120|80|70|01-01-2025|08:00", "2|130|85|72|01-01-2025|08:30");
+        click("buttonPlotBloodPressure");
+        Assert.Equal(Color.Red.ToArgb(), ((Bitmap)graph.Image).GetPixel(92, y(120)).ToArgb());
     }
 
     [Fact]

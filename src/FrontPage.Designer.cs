@@ -428,7 +428,7 @@ namespace BloodPressure
                 // labels
                 string xDay = ((int)(10.0f * (float)(i * XAxisIncrement)) / 10.0).ToString();
 
-                SizeF labelsize = g.MeasureString("lbl", labelFont);
+                SizeF labelsize = g.MeasureString(xDay, labelFont);
                 float textX = x - labelsize.Width / 2;
 
                 g.DrawString(xDay, labelFont, Brushes.Black, textX, yAxis + 5);
@@ -600,8 +600,10 @@ namespace BloodPressure
                             g.DrawString("Diastolic", labelFont, pointBrush2, leftOffset + dataOffset, pictureBoxBloodPressure.Height - (int)(1.5*bottomOffset) );
                         }
 
-                        // Set the bitmap as the PictureBox image
+                        // Set the bitmap as the PictureBox image, releasing the previous plot
+                        Image previousImage = pictureBoxBloodPressure.Image;
                         pictureBoxBloodPressure.Image = bmp;
+                        previousImage?.Dispose();
 
                     }
                     else
@@ -684,12 +686,15 @@ namespace BloodPressure
                         // save the Bitmap to a file
                         if (fileType == ".png")
                             bmp.Save(fullPathAndFileName, ImageFormat.Png);
-
-                        if (fileType == ".jpg")
+                        else if (fileType == ".jpg")
                             bmp.Save(fullPathAndFileName, ImageFormat.Jpeg);
-
-                        if (fileType == ".bmp")
+                        else if (fileType == ".bmp")
                             bmp.Save(fullPathAndFileName, ImageFormat.Bmp);
+                        else
+                        {
+                            MessageBox.Show("The file type must be .png, .jpg or .bmp.");
+                            return;
+                        }
                     }
 
                     MessageBox.Show("File Created.");

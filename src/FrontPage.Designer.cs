@@ -140,7 +140,7 @@ namespace BloodPressure
 
         }
 
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void tabPageSetup_Click(object sender, EventArgs e)
         {
 
         }
@@ -624,7 +624,7 @@ namespace BloodPressure
         }
 
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textBoxTitle_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -639,7 +639,7 @@ namespace BloodPressure
 
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void labelGraphFileName_Click(object sender, EventArgs e)
         {
 
         }
@@ -707,7 +707,7 @@ namespace BloodPressure
             }
         }
 
-        private void label1_Click_1(object sender, EventArgs e)
+        private void labelSaveList_Click(object sender, EventArgs e)
         {
 
         }
@@ -955,7 +955,7 @@ namespace BloodPressure
             this.tabPageSetup.TabIndex = 0;
             this.tabPageSetup.Text = "Setup";
             this.tabPageSetup.UseVisualStyleBackColor = true;
-            this.tabPageSetup.Click += new System.EventHandler(this.tabPage1_Click);
+            this.tabPageSetup.Click += new System.EventHandler(this.tabPageSetup_Click);
             // 
             // buttonLoadFile
             // 
@@ -1116,7 +1116,7 @@ namespace BloodPressure
             this.textBoxTitle.Name = "textBoxTitle";
             this.textBoxTitle.Size = new System.Drawing.Size(244, 20);
             this.textBoxTitle.TabIndex = 5;
-            this.textBoxTitle.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBoxTitle.TextChanged += new System.EventHandler(this.textBoxTitle_TextChanged);
             // 
             // labelTitle
             // 
@@ -1218,7 +1218,7 @@ namespace BloodPressure
             this.labelSaveList.Size = new System.Drawing.Size(60, 13);
             this.labelSaveList.TabIndex = 0;
             this.labelSaveList.Text = "Save list:";
-            this.labelSaveList.Click += new System.EventHandler(this.label1_Click_1);
+            this.labelSaveList.Click += new System.EventHandler(this.labelSaveList_Click);
             // 
             // panelGraph
             // 
@@ -1271,7 +1271,7 @@ namespace BloodPressure
             this.labelGraphFileName.Size = new System.Drawing.Size(100, 13);
             this.labelGraphFileName.TabIndex = 0;
             this.labelGraphFileName.Text = "Graph file name:";
-            this.labelGraphFileName.Click += new System.EventHandler(this.label1_Click);
+            this.labelGraphFileName.Click += new System.EventHandler(this.labelGraphFileName_Click);
             // 
             // FrontPage
             // 

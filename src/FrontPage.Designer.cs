@@ -63,7 +63,6 @@ namespace BloodPressure
                 {
                     String line = "";
                     char[] delimiterChars = { '|' };
-                    int i = 0;
                     dataGridViewBloodPressureMeasurements.Rows.Clear();
 
                     // write the results out as read
@@ -79,10 +78,7 @@ namespace BloodPressure
                             for (int nw = 0; nw < words.Length; nw++)
                                 newWords[nw] = words[nw].Trim();
 
-                            object[] rowValues = newWords;
-                            dataGridViewBloodPressureMeasurements.Rows.Add(rowValues);
-
-                            ++i;
+                            dataGridViewBloodPressureMeasurements.Rows.Add(newWords);
                         }
                     } while (!sr.EndOfStream);
 
@@ -355,7 +351,7 @@ namespace BloodPressure
                     TimeSpan differences = thisDateTime - firstDateTime;
                     double differenceInHours = differences.TotalHours;
 
-                    Xdata[i] = (float)(int)(10.0f * (float)(differenceInHours / 24)) / 10.0f; // input data as if zero, meaning day zero is the first day - cut off not round up
+                    Xdata[i] = (int)(10.0f * (float)(differenceInHours / 24)) / 10.0f; // input data as if zero, meaning day zero is the first day - cut off not round up
                 }
                 else
                 {
@@ -375,13 +371,13 @@ namespace BloodPressure
             {
 
                 double xDouble = Xdata[i] / XAxisIncrement; // increments in number of days  
-                float x1 = leftOffset + dataOffset + (float)xDouble / maxXAxisValue * (float)(pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
+                float x1 = leftOffset + dataOffset + (float)xDouble / maxXAxisValue * (pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
 
                 // y readings 
                 float y1 = pictureBoxBloodPressure.Height - bottomOffset - (data[iSeries, i] * yScale);
 
                 double xDouble2 = Xdata[i + 1] / XAxisIncrement; // increments in number of days 
-                float x2 = leftOffset + dataOffset + (float)xDouble2 / maxXAxisValue * (float)(pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
+                float x2 = leftOffset + dataOffset + (float)xDouble2 / maxXAxisValue * (pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
 
                 // y readings 
                 float y2 = pictureBoxBloodPressure.Height - bottomOffset - (data[iSeries, i + 1] * yScale);
@@ -401,7 +397,7 @@ namespace BloodPressure
             for (int i = 0; i < nRows; i++)
             {
                 double xDouble = Xdata[i] / XAxisIncrement; // increments in number of days 
-                float x = leftOffset + dataOffset + (float)xDouble / maxXAxisValue * (float)(pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
+                float x = leftOffset + dataOffset + (float)xDouble / maxXAxisValue * (pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
 
                 // y readings 
                 float y = pictureBoxBloodPressure.Height - bottomOffset - (data[iSeries, i] * yScale);
@@ -420,13 +416,13 @@ namespace BloodPressure
             for (int i = 0; i <= maxXAxisValue; i++)
             {
                 // x readings 
-                float x = leftOffset + dataOffset + ((float)i / maxXAxisValue) * ((float)(pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset)));
+                float x = leftOffset + dataOffset + ((float)i / maxXAxisValue) * (pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
                 float yAxis = pictureBoxBloodPressure.Height - bottomOffset;
 
                 g.DrawLine(Pens.Black, x, yAxis, x, yAxis + 5); // tick mark after gap
 
                 // labels
-                string xDay = ((int)(10.0f * (float)(i * XAxisIncrement)) / 10.0).ToString();
+                string xDay = ((int)(10.0f * (i * XAxisIncrement)) / 10.0).ToString();
 
                 SizeF labelsize = g.MeasureString(xDay, labelFont);
                 float textX = x - labelsize.Width / 2;
@@ -507,7 +503,7 @@ namespace BloodPressure
                             maxXAxisValue = (int)maxXdata + 1; // start with a tick more than the data range 
 
                         // dynamically set x increment for days 
-                        XAxisIncrement = maxXdata > 0 ? (float)(maxXdata / maxXAxisValue) : 1.0f; // all readings on day zero: a one day axis
+                        XAxisIncrement = maxXdata > 0 ? maxXdata / maxXAxisValue : 1.0f; // all readings on day zero: a one day axis
 
                         Bitmap bmp = new Bitmap(pictureBoxBloodPressure.Width, pictureBoxBloodPressure.Height); // Use PictureBox size
 
@@ -585,8 +581,8 @@ namespace BloodPressure
                             // vertical grid lines 
                             for (int i = 0; i <= 2 * maxXAxisValue; i++)
                             {
-                                float xDouble = i / 2.0f; // half tick increments  
-                                float xVal = leftOffset + dataOffset + ((float)xDouble / maxXAxisValue) * ((float)(pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset)));
+                                float xTicks = i / 2.0f; // half tick increments  
+                                float xVal = leftOffset + dataOffset + (xTicks / maxXAxisValue) * (pictureBoxBloodPressure.Width - (leftOffset + dataOffset + rightOffset));
 
                                 float yTop = topOffset;
                                 float yBottom = pictureBoxBloodPressure.Height - bottomOffset;
